@@ -127,9 +127,9 @@ namespace WindowsFormAssignment_1
 
                 int[] divison = { arr[div1], arr[div2] };
                 double TotalDiv;
-               // Both operands are int, so the quotient is truncated before it is stored as a
-               // double. For example, 7 / 2 gives 3. A zero divisor throws DivideByZeroException.
-               TotalDiv  = divison[0] / divison[1];
+               // The dividend is cast to double, so the quotient keeps its fraction. For example,
+               // 7 / 2 gives 3.5. A zero divisor gives Infinity, and 0 / 0 gives NaN.
+               TotalDiv  = (double)divison[0] / divison[1];
                 txtDivision.Text = TotalDiv.ToString();
 
 
@@ -137,9 +137,9 @@ namespace WindowsFormAssignment_1
                 int[] reverseDivision = { arr[div1], arr[div2] };
 
                 double reverse;
-                // This uses the same two elements with the operands swapped. It truncates and
-                // throws on zero in the same way.
-                reverse = reverseDivision[1] / reverseDivision[0];
+                // This uses the same two elements with the operands swapped. It divides as double
+                // in the same way.
+                reverse = (double)reverseDivision[1] / reverseDivision[0];
                 txtReveseDivision.Text = reverse.ToString();
 
 
