@@ -88,8 +88,7 @@ namespace WindowsFormAssignment_1
                 for (int index = 0; index < arr.Length; index++)
                 {
                     // The upper bound is exclusive, so values range from 0 to 99.
-                    int randData = rand.Next(0, 100);
-                    arr[index] = randData;
+                    arr[index] = rand.Next(0, 100);
                 }
                 for (int index = 0; index < arr.Length; index++)
                 {
@@ -134,12 +133,10 @@ namespace WindowsFormAssignment_1
 
 
 
-                int[] reverseDivision = { arr[div1], arr[div2] };
-
                 double reverse;
                 // This uses the same two elements with the operands swapped. It divides as double
                 // in the same way.
-                reverse = (double)reverseDivision[1] / reverseDivision[0];
+                reverse = (double)divison[1] / divison[0];
                 txtReveseDivision.Text = reverse.ToString();
 
 
