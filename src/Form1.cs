@@ -84,7 +84,7 @@ namespace WindowsFormAssignment_1
 
                 // The path is relative, so the file lands in the current working directory and is
                 // overwritten on every click.
-                StreamWriter StreamWriter = new StreamWriter(path);
+                StreamWriter streamWriter = new StreamWriter(path);
                 for (int index = 0; index < arr.Length; index++)
                 {
                     // The upper bound is exclusive, so values range from 0 to 99.
@@ -92,7 +92,7 @@ namespace WindowsFormAssignment_1
                 }
                 for (int index = 0; index < arr.Length; index++)
                 {
-                    StreamWriter.Write(arr[index] + " ");
+                    streamWriter.Write(arr[index] + " ");
                 }
 
             
@@ -141,12 +141,12 @@ namespace WindowsFormAssignment_1
 
 
 
-                StreamWriter.Write("\nSum Of Three Elements is : "   +   totalSum.ToString() + "\n" );
-                StreamWriter.Write("Division Of Two Elemets is : "  +  TotalDiv.ToString() + "\n");
-                StreamWriter.Write("Reverse Division Result is : " + reverse.ToString() + "\n" );
+                streamWriter.Write("\nSum Of Three Elements is : "   +   totalSum.ToString() + "\n" );
+                streamWriter.Write("Division Of Two Elemets is : "  +  TotalDiv.ToString() + "\n");
+                streamWriter.Write("Reverse Division Result is : " + reverse.ToString() + "\n" );
 
                 // The file is only flushed and closed here, after all results have been written.
-                StreamWriter.Close();
+                streamWriter.Close();
 
 
             }
